@@ -1,0 +1,38 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class KameraHareket : MonoBehaviour
+{
+	public Transform kupObjesi;
+
+	private Transform kameraObjesi;
+
+	private Joystick joystick;
+
+	public KameraHareket()
+	{
+	}
+
+	public virtual void Start()
+	{
+		// Needs a camera tagged MainCamera, and a Joystick on this same object.
+		kameraObjesi = Camera.main.transform;
+		joystick = (Joystick)GetComponent(typeof(Joystick));
+	}
+
+	public virtual void Update()
+	{
+		transform.position = kupObjesi.position;
+		Vector2 a = Vector2.zero;
+		a = joystick.sonuc;
+		// Full stick deflection turns 120 degrees per second, frame-rate independent.
+		transform.Rotate(0f, a.x * 120f * Time.deltaTime, 0f);
+		// Tilt pivots on the rig's own right axis.
+		kameraObjesi.RotateAround(transform.position, transform.right, a.y * 120f * Time.deltaTime);
+	}
+
+	public virtual void Main()
+	{
+	}
+}
