@@ -18,7 +18,7 @@ public class KameraHareket : MonoBehaviour
 	{
 		// Needs a camera tagged MainCamera, and a Joystick on this same object.
 		kameraObjesi = Camera.main.transform;
-		joystick = (Joystick)GetComponent(typeof(Joystick));
+		joystick = GetComponent<Joystick>();
 	}
 
 	public virtual void Update()
