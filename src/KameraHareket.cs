@@ -24,8 +24,7 @@ public class KameraHareket : MonoBehaviour
 	public virtual void Update()
 	{
 		transform.position = kupObjesi.position;
-		Vector2 a = Vector2.zero;
-		a = joystick.sonuc;
+		Vector2 a = joystick.sonuc;
 		// Full stick deflection turns 120 degrees per second, frame-rate independent.
 		transform.Rotate(0f, a.x * 120f * Time.deltaTime, 0f);
 		// Tilt pivots on the rig's own right axis.
