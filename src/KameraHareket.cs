@@ -10,10 +10,6 @@ public class KameraHareket : MonoBehaviour
 
 	private Joystick joystick;
 
-	public KameraHareket()
-	{
-	}
-
 	public virtual void Start()
 	{
 		// Needs a camera tagged MainCamera, and a Joystick on this same object.
