@@ -20,11 +20,10 @@ public class KameraHareket : MonoBehaviour
 	public virtual void Update()
 	{
 		transform.position = kupObjesi.position;
-		Vector2 a = joystick.sonuc;
 		// Full stick deflection turns 120 degrees per second, frame-rate independent.
-		transform.Rotate(0f, a.x * 120f * Time.deltaTime, 0f);
+		transform.Rotate(0f, joystick.sonuc.x * 120f * Time.deltaTime, 0f);
 		// Tilt pivots on the rig's own right axis.
-		kameraObjesi.RotateAround(transform.position, transform.right, a.y * 120f * Time.deltaTime);
+		kameraObjesi.RotateAround(transform.position, transform.right, joystick.sonuc.y * 120f * Time.deltaTime);
 	}
 
 	public virtual void Main()
